@@ -19,8 +19,8 @@ namespace TortaVia.NetTrmp.Common.DALFactory
         {
             // The assembly is loaded once per process, so changing the setting needs a restart.
             DALName = ConfigurationManager.AppSettings["DAL"];
-            string assemblyPath = "TortaVia.NetTrmp.Common" + "." + DALName;
-            DALAssembly = Assembly.Load(assemblyPath);
+            string assemblyName = "TortaVia.NetTrmp.Common" + "." + DALName;
+            DALAssembly = Assembly.Load(assemblyName);
         }
         /// <summary>
         /// 创建DAL的实例，传入
