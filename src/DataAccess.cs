@@ -60,7 +60,7 @@ namespace TortaVia.NetTrmp.Common.DALFactory
 
     static class DoNotUse
     {
-        private static Company uti;
+        private static Company company;
     }
 
 
